@@ -156,25 +156,25 @@ public class SurahMelayu : SurahController
 	/// Most entries end in a trailing space, and markers such as "3x" are kept inside the text. The
 	/// display therefore shows this text exactly as written, with nothing added between entries.
 	/// </summary>
-	private string [] translation2100 = {  "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Katakanlah (wahai Muhammad): (Tuhanku) ialah Allah Yang Maha Esa. Allah Yang menjadi tumpuan sekalian makhluk untuk memohon sebarang hajat. ",
-										   "Ia tiada beranak, dan Ia pula tidak diperanakkan. ",
+	private string [] translation2100 = {  "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Katakanlah (wahai Muhammad): (Tuhanku) ialah Allah Yang Maha Esa. Allah Yang menjadi tumpuan sekalian makhluk untuk memohon sebarang hajat. " +
+										   "Ia tiada beranak, dan Ia pula tidak diperanakkan. " +
 										   "Dan tidak ada sesiapapun yang serupa denganNya. Tiada Tuhan (Yang berhak disembah) selain dari Allah. Allah Maha Besar, bagi Allah segala puji. ",
-										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Katakanlah (wahai Muhammad); Aku berlindung kepada (Allah) Tuhan yang menciptakan sekalian makhluk, ",
-										   "Dari bencana makhluk-makhluk yang Ia ciptakan. ",
-										   "Dan dari bahaya gelap apabila ia masuk. ",
-										   "Dan dari kejahatan makhluk-makhluk yang menghembus-hembus pada simpulan-simpulan (dan ikatan-ikatan). ",
+										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Katakanlah (wahai Muhammad); Aku berlindung kepada (Allah) Tuhan yang menciptakan sekalian makhluk, " +
+										   "Dari bencana makhluk-makhluk yang Ia ciptakan. " +
+										   "Dan dari bahaya gelap apabila ia masuk. " +
+										   "Dan dari kejahatan makhluk-makhluk yang menghembus-hembus pada simpulan-simpulan (dan ikatan-ikatan). " +
 										   "Dan dari kejahatan orang yang dengki apabila ia melakukan dengkinya. 3x. Tiada Tuhan (Yang berhak disembah) selain dari Allah. Allah Maha Besar, bagi Allah segala puji.",
-										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani.Katakanlah (wahai Muhammad): Aku berlindung kepada (Allah) Pemulihara sekalian manusia. ",
-										   "Yang Menguasai sekalian manusia, ",
-										   "Tuhan yang berhak disembah oleh sekalian manusia, ",
-										   "Dari kejahatan pembisik penghasut yang timbul tenggelam, ",
-										   "Yang melemparkan bisikan dan hasutannya ke dalam hati manusia, ",
+										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani.Katakanlah (wahai Muhammad): Aku berlindung kepada (Allah) Pemulihara sekalian manusia. " +
+										   "Yang Menguasai sekalian manusia, " +
+										   "Tuhan yang berhak disembah oleh sekalian manusia, " +
+										   "Dari kejahatan pembisik penghasut yang timbul tenggelam, " +
+										   "Yang melemparkan bisikan dan hasutannya ke dalam hati manusia, " +
 										   "(Iaitu pembisik dan penghasut) dari kalangan jin dan manusia. 3x. Tiada Tuhan (Yang berhak disembah) selain dari Allah. Allah Maha Besar, bagi Allah segala puji.",
-										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Segala puji tertentu bagi Allah, Tuhan yang memelihara dan mentadbirkan sekalian alam. ",
-										   "Yang Maha Pemurah, lagi Maha Mengasihani. ",
-										   "Yang Menguasai pemerintahan hari Pembalasan (hari Akhirat). ",
-										   "Engkaulah sahaja (Ya Allah) Yang Kami sembah, dan kepada Engkaulah sahaja kami memohon pertolongan. ",
-										   "Tunjukilah kami jalan yang lurus. ",
+										   "Dengan nama Allah, Yang Maha Pemurah, lagi Maha Mengasihani. Segala puji tertentu bagi Allah, Tuhan yang memelihara dan mentadbirkan sekalian alam. " +
+										   "Yang Maha Pemurah, lagi Maha Mengasihani. " +
+										   "Yang Menguasai pemerintahan hari Pembalasan (hari Akhirat). " +
+										   "Engkaulah sahaja (Ya Allah) Yang Kami sembah, dan kepada Engkaulah sahaja kami memohon pertolongan. " +
+										   "Tunjukilah kami jalan yang lurus. " +
 										   "Iaitu jalan orang-orang yang Engkau telah kurniakan nikmat kepada mereka, bukan (jalan) orang-orang yang Engkau telah murkai, dan bukan pula (jalan) orang-orang yang sesat."	
 										  };	    
 

@@ -31,6 +31,18 @@ public class TextTests
     }
 
     [Fact]
+    public void EveryReadingHasOneTranslationAPassage()
+    {
+        foreach (SurahController surahController in languages)
+        {
+            foreach (int reading in new[] { 1, 36, 1000, 2000, 2100, 2200, 2300, 3000 })
+            {
+                Assert.True(surahController.GetArabic(reading).Length == surahController.GetTranslation(reading).Length, surahController + " " + reading);
+            }
+        }
+    }
+
+    [Fact]
     public void EachLanguageLabelsItsKeysAndGivesNothingForAnUnknownOne()
     {
         string[] parts = { "Bagian", "Part", "Bahagian" };
