@@ -35,7 +35,8 @@ public class MenuSceneTests
         Assert.Contains("imgTitle: picture Title_en\n", english);
         Assert.Contains("txtMenu1: Surah Yaseen\n", english);
         Assert.Contains("txtExit: Exit Application\n", english);
-        ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Player.dll"));
+        ProcessStartInfo start = new ProcessStartInfo("dotnet");
+        start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Player.dll"));
         start.RedirectStandardInput = true;
         start.RedirectStandardOutput = true;
         using (Process restart = Process.Start(start))
