@@ -20,7 +20,7 @@ namespace UnityEngine
         /// </summary>
         public static Object[] FindObjectsOfType(Type type)
         {
-            return GameObject.Find(type, false);
+            return GameObject.FindInScene(type, false);
         }
 
         public static void DestroyImmediate(Object obj)
@@ -152,7 +152,7 @@ namespace UnityEngine
             }
         }
 
-        internal static Object[] Find(Type type, bool includeInactive)
+        internal static Object[] FindInScene(Type type, bool includeInactive)
         {
             List<Object> found = new List<Object>();
             foreach (GameObject gameObject in sceneObjects.ToArray())
@@ -424,7 +424,7 @@ namespace UnityEngine
         /// </summary>
         public static Object[] FindObjectsOfTypeAll(Type type)
         {
-            return GameObject.Find(type, true);
+            return GameObject.FindInScene(type, true);
         }
 
         private static int ReadBigEndian(byte[] bytes, int offset)
