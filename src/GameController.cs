@@ -159,8 +159,8 @@ public class GameController : MonoBehaviour
 
     public void LoadInterstitialView(){
         if(isDisplayBanner){
-            // Only one interstitial is ever requested; once created it is reused for later shows.
-            if(interstitial==null){
+            // A shown interstitial is no longer loaded, so a new one is requested in its place.
+            if(interstitial==null || !interstitial.IsLoaded()){
                 RequestInterstitial();
             } 
         }

@@ -32,12 +32,12 @@ public class SurahController
     /// and surah_ayat, so these two have to stay the same length and in the same order as each
     /// other.
     /// </summary>
-    int[] surah_no = new int[] {1, 36, 1, 1, 1, 1, 114, 113, 112};
+    int[] surah_no = new int[] {1, 36, 114, 113, 112, 1, 1, 1, 1};
     /// <summary>
     /// Verse count for the same index in surah_no. For example, index 1 gives 36 and 83, and
     /// GetSurah2 turns that into " Surat ke-36: 83 ayat ".
     /// </summary>
-    int[] surah_ayat = new int[] {7, 83, 1, 1, 1, 1, 6, 5, 4};
+    int[] surah_ayat = new int[] {7, 83, 6, 5, 4, 1, 1, 1, 1};
 
     /// <summary>
     /// One transliterated verse per entry, in verse order. Callers that show a verse beside its

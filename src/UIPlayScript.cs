@@ -894,6 +894,7 @@ public class UIPlayScript : MonoBehaviour
 		// check play sound is finished
 		if ((isPicPlay == false) && (gameController.IsPlayingSound() == false))
 		{
+			Screen.sleepTimeout = -2;
 			isPicPlay = true;
 			btnPlay.image.sprite = picPlay;
 		}

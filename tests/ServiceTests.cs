@@ -29,8 +29,8 @@ public class ServiceTests
     {
         GameController gameController = Play.Reset("id");
 
-        string[] screens = Play.Screens("RequestInterstitial", "Button_Play_Click 1", "ShowInterstitialView",
-            "set_NextScene SettingScene", "RequestInterstitial", "ShowInterstitialView");
+        string[] screens = Play.Screens("LoadInterstitialView", "Button_Play_Click 1", "ShowInterstitialView",
+            "set_NextScene SettingScene", "LoadInterstitialView", "ShowInterstitialView");
 
         Assert.Contains("interstitial: loaded\n", screens[1]);
         Assert.StartsWith("== PlayScene ==", screens[2]);
