@@ -58,9 +58,8 @@ public class UIPlayScript : MonoBehaviour
 
 	void Start()
 	{
-		// -2 is SleepTimeout.SystemSetting, so the device follows its normal sleep setting until
-		// audio starts.
-		Screen.sleepTimeout = -2;
+		// The device follows its normal sleep setting until audio starts.
+		Screen.sleepTimeout = SleepTimeout.SystemSetting;
 
 		// Only items 0 and 1 have recitation audio. For every later item the play button is
 		// hidden, and the home button is moved to x = 0 so it sits alone in the centre.
@@ -843,21 +842,21 @@ public class UIPlayScript : MonoBehaviour
     }
 
 	/// <summary>
-	/// Toggles playback. -1 is SleepTimeout.NeverSleep, which keeps the screen on while audio
-	/// plays; pausing gives control back to the system setting.
+	/// Toggles playback. The screen stays on while audio plays; pausing gives control back to the
+	/// system setting.
 	/// </summary>
 	public void Button_Play_Click()
 	{
 		if (gameController.IsPlayingSound())
 		{
-			Screen.sleepTimeout = -2;
+			Screen.sleepTimeout = SleepTimeout.SystemSetting;
 			isPicPlay = true;
 			btnPlay.image.sprite = picPlay;
 			gameController.PauseSound();
 		}
 		else
 		{
-			Screen.sleepTimeout = -1;
+			Screen.sleepTimeout = SleepTimeout.NeverSleep;
 			isPicPlay = false;
 			btnPlay.image.sprite = picStop;
 			gameController.PlaySound();
@@ -894,7 +893,7 @@ public class UIPlayScript : MonoBehaviour
 		// check play sound is finished
 		if ((isPicPlay == false) && (gameController.IsPlayingSound() == false))
 		{
-			Screen.sleepTimeout = -2;
+			Screen.sleepTimeout = SleepTimeout.SystemSetting;
 			isPicPlay = true;
 			btnPlay.image.sprite = picPlay;
 		}
