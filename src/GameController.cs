@@ -27,11 +27,11 @@ public class GameController : MonoBehaviour
     }
 
     public float GetScreenScaleWidth(){
-        return (float)Screen.width / originalWidth;
+        return Screen.width / originalWidth;
     }
 
     public float GetScreenScaleHeight(){
-        return (float)Screen.height / originalHeight;
+        return Screen.height / originalHeight;
     }
 
     public int GetScaleSizeWidth(int p_Size){
