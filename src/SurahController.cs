@@ -9,9 +9,9 @@ public class SurahController
 {
     /// <summary>
     /// Chapter titles for the list. The same index picks the matching entry in surah_translation,
-    /// and GetSurah1 and GetSurah3 read only these two arrays, so the two must keep the same order
-    /// and length. With five entries, valid indexes for those methods run from 0 to 4. Anything
-    /// outside that range throws IndexOutOfRangeException.
+    /// and GetSurahWithTranslation and GetSurahName read only these two arrays, so the two must
+    /// keep the same order and length. With five entries, valid indexes for those methods run from
+    /// 0 to 4. Anything outside that range throws IndexOutOfRangeException.
     /// </summary>
     String[] surah = new String[] {"Al-Faatihah",
                                    "Surat Yaasiin",
@@ -19,8 +19,8 @@ public class SurahController
                                    "Al-Falaq",
                                    "Al-Ikhlash"};
     /// <summary>
-    /// Indonesian meaning of each title, at the same index as surah. GetSurah1 shows it in
-    /// parentheses after the title.
+    /// Indonesian meaning of each title, at the same index as surah. GetSurahWithTranslation shows
+    /// it in parentheses after the title.
     /// </summary>
     String[] surah_translation = new String[] {"Pembukaan",
                                                "Yaasiin",
@@ -28,14 +28,14 @@ public class SurahController
                                                "Waktu Subuh",
                                                "Memurnikan Keesaan Allah"};
     /// <summary>
-    /// Chapter numbers read by GetSurah2 at the index it is given. GetSurah2 reads only this array
-    /// and surah_ayat, so these two have to stay the same length and in the same order as each
-    /// other.
+    /// Chapter numbers read by GetSurahNoAndAyat at the index it is given. GetSurahNoAndAyat reads
+    /// only this array and surah_ayat, so these two have to stay the same length and in the same
+    /// order as each other.
     /// </summary>
     int[] surah_no = new int[] {1, 36, 114, 113, 112, 1, 1, 1, 1};
     /// <summary>
     /// Verse count for the same index in surah_no. For example, index 1 gives 36 and 83, and
-    /// GetSurah2 turns that into " Surat ke-36: 83 ayat ".
+    /// GetSurahNoAndAyat turns that into " Surat ke-36: 83 ayat ".
     /// </summary>
     int[] surah_ayat = new int[] {7, 83, 6, 5, 4, 1, 1, 1, 1};
 
@@ -1078,7 +1078,7 @@ public class SurahController
     /// (Pembukaan)". The index must be valid for both surah and surah_translation, or an
     /// IndexOutOfRangeException is thrown.
     /// </summary>
-    public virtual String GetSurah1(int idx)
+    public virtual String GetSurahWithTranslation(int idx)
     {
         return surah[idx] + " (" + surah_translation[idx] + ")";
     }
@@ -1088,7 +1088,7 @@ public class SurahController
     /// ke-36: 83 ayat ". The leading and trailing blanks are part of the result, so callers that
     /// join it to other text get that spacing.
     /// </summary>
-    public virtual String GetSurah2(int idx)
+    public virtual String GetSurahNoAndAyat(int idx)
     {
         return  " Surat ke-" + surah_no[idx] + ": " +
             surah_ayat[idx] + " ayat ";
@@ -1097,7 +1097,7 @@ public class SurahController
     /// <summary>
     /// Returns the bare title with no translation, for places that need only the name.
     /// </summary>
-    public virtual String GetSurah3(int idx)
+    public virtual String GetSurahName(int idx)
     {
         return surah[idx];
     }
@@ -1108,7 +1108,7 @@ public class SurahController
     /// </summary>
     public virtual String GetSurah(int idx)
     {
-        return GetSurah1(idx) + "\n" + GetSurah2(idx);
+        return GetSurahWithTranslation(idx) + "\n" + GetSurahNoAndAyat(idx);
     }
     
     /// <summary>

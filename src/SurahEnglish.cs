@@ -3,12 +3,12 @@ using System;
 public class SurahEnglish : SurahController {
 	/// <summary>
 	/// This array and surah_translation are parallel and must stay the same length and order.
-	/// GetSurah1 reads both with the same index, so an entry added to only one of them gives a
-	/// mismatched title or an IndexOutOfRangeException.
+	/// GetSurahWithTranslation reads both with the same index, so an entry added to only one of
+	/// them gives a mismatched title or an IndexOutOfRangeException.
 	/// </summary>
 	private string[] surah = { "Al-Faatiha", "Surah Yaseen", "An-Naas", "Al-Falaq", "Al-Ikhlaas" };
 	/// <summary>
-	/// Entry i is the English meaning of surah[i], shown in parentheses by GetSurah1.
+	/// Entry i is the English meaning of surah[i], shown in parentheses by GetSurahWithTranslation.
 	/// </summary>
 	private string[] surah_translation = { "The Opening", "Yaseen", "Mandkind", "Daybreak", "Purity" };
 
@@ -187,7 +187,7 @@ public class SurahEnglish : SurahController {
 
 	/// <summary>
 	/// Returns the internal array by reference, so changes made by a caller show up in every later
-	/// GetSurah1 and GetSurah3 call.
+	/// GetSurahWithTranslation and GetSurahName call.
 	/// </summary>
 	public override string[] Surah {
 		get{ return surah; }
@@ -201,7 +201,7 @@ public class SurahEnglish : SurahController {
 	/// 0 gives "Al-Faatiha (The Opening)". Any value outside that range throws
 	/// IndexOutOfRangeException.
 	/// </summary>
-	public override string GetSurah1 (int idx)
+	public override string GetSurahWithTranslation (int idx)
 	{
 		return surah [idx] + " (" + surah_translation [idx] + ")";
 	}
@@ -211,12 +211,12 @@ public class SurahEnglish : SurahController {
 	/// order and be at least as long. The leading and trailing spaces are part of the displayed
 	/// text.
 	/// </summary>
-	public override string GetSurah2 (int idx)
+	public override string GetSurahNoAndAyat (int idx)
 	{
 		return " Surah no-" + SurahNo [idx] + ": " + SurahAyat [idx] + " verses ";
 	}
 
-	public override string GetSurah3 (int idx)
+	public override string GetSurahName (int idx)
 	{
 		return surah [idx];
 	}
@@ -227,7 +227,7 @@ public class SurahEnglish : SurahController {
 	/// </summary>
 	public override string GetSurah (int idx)
 	{
-		return GetSurah1 (idx) + "\n" + GetSurah2 (idx);
+		return GetSurahWithTranslation (idx) + "\n" + GetSurahNoAndAyat (idx);
 	}
 
 	public override string[] GetTranslation (int idx)

@@ -15,7 +15,7 @@ public class SurahMelayu : SurahController
 									  };
 	/// <summary>
 	/// Holds the meaning of each name at the same position as surah. A shorter array makes
-	/// GetSurah1 throw for the missing positions.
+	/// GetSurahWithTranslation throw for the missing positions.
 	/// </summary>
 	private string[] surah_translation = { "Pembukaan",
 											"Yaasiin",
@@ -246,7 +246,7 @@ public class SurahMelayu : SurahController
 	/// is a list position from 0 to surah.Length - 1, not the chapter number used by
 	/// GetTranslation.
 	/// </summary>
-	public override string GetSurah1(int idx)
+	public override string GetSurahWithTranslation(int idx)
 	{
 		return surah[idx]+" ("+surah_translation[idx]+")";
 	}
@@ -257,7 +257,7 @@ public class SurahMelayu : SurahController
 	/// The leading and trailing spaces are part of the text. For example, number 36 with 83 verses
 	/// gives " Surah ke-36: 83 ayat ".
 	/// </summary>
-	public override string GetSurah2(int idx)
+	public override string GetSurahNoAndAyat(int idx)
 	{
 		return " Surah ke-"+SurahNo[idx]+": "+SurahAyat[idx]+" ayat ";
 	}
@@ -265,7 +265,7 @@ public class SurahMelayu : SurahController
 	/// <summary>
 	/// Gives the bare name, without the meaning or the number line.
 	/// </summary>
-	public override string GetSurah3(int idx)
+	public override string GetSurahName(int idx)
 	{
 		return surah[idx];
 	}
@@ -276,7 +276,7 @@ public class SurahMelayu : SurahController
 	/// </summary>
 	public override string GetSurah(int idx)
 	{
-		return GetSurah1(idx)+"\n"+GetSurah2(idx);
+		return GetSurahWithTranslation(idx)+"\n"+GetSurahNoAndAyat(idx);
 	}
 
 	/// <summary>

@@ -233,8 +233,8 @@ public class UIPlayScript : MonoBehaviour
 				break;
 			default:
 				{
-					strTitle = surahController.GetSurah3(idx);
-					strSubTitle = surahController.GetSurah2(idx).Trim();
+					strTitle = surahController.GetSurahName(idx);
+					strSubTitle = surahController.GetSurahNoAndAyat(idx).Trim();
 					arrArabic = surahController.GetArabic(surah_no);
 					arrTranslation = surahController.GetTranslation(surah_no);
 

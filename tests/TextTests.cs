@@ -10,13 +10,13 @@ public class TextTests
     [Fact]
     public void SubtitlesGiveTheChapterNumberAndVerseCount()
     {
-        Assert.Equal(" Surat ke-36: 83 ayat ", languages[0].GetSurah2(1));
-        Assert.Equal(" Surah no-36: 83 verses ", languages[1].GetSurah2(1));
-        Assert.Equal(" Surah ke-1: 7 ayat ", languages[2].GetSurah2(0));
+        Assert.Equal(" Surat ke-36: 83 ayat ", languages[0].GetSurahNoAndAyat(1));
+        Assert.Equal(" Surah no-36: 83 verses ", languages[1].GetSurahNoAndAyat(1));
+        Assert.Equal(" Surah ke-1: 7 ayat ", languages[2].GetSurahNoAndAyat(0));
         Assert.Equal("Al-Faatihah (Pembukaan)\n Surat ke-1: 7 ayat ", languages[0].GetSurah(0));
-        Assert.Equal("Surah Yaasiin (Yaasiin)", languages[2].GetSurah1(1));
+        Assert.Equal("Surah Yaasiin (Yaasiin)", languages[2].GetSurahWithTranslation(1));
         Assert.Equal("An-Naas (Manusia)\n Surat ke-114: 6 ayat ", languages[0].GetSurah(2));
-        Assert.Equal(" Surah no-112: 4 verses ", languages[1].GetSurah2(4));
+        Assert.Equal(" Surah no-112: 4 verses ", languages[1].GetSurahNoAndAyat(4));
     }
 
     [Fact]
