@@ -54,7 +54,7 @@ public class SurahController
                       "Shiraathal ladziina an'amta 'alaihim " +
                       "ghairil maghdhuubi 'alaihim wa ladh dhaalliin."};
     /// <summary>
-    /// Indonesian meaning of each verse, at the same index as arab1. The number -1 group, and any
+    /// Indonesian meaning of each verse, at the same index as arab1. Reading number 1, and any
     /// number GetTranslation does not list, falls back to this array.
     /// </summary>
     String[] translation1 =
