@@ -4,7 +4,7 @@ using System.IO;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 6: the menu scene, driven through the player.
+/// The menu scene, driven through the player.
 /// </summary>
 public class MenuSceneTests
 {

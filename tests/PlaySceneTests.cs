@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 /// <summary>
-/// Jobs 7 to 12: the play scene, driven through the player.
+/// The play scene, driven through the player.
 /// </summary>
 public class PlaySceneTests
 {

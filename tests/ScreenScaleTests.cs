@@ -5,7 +5,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Job 14: GameController's scale against the 358 x 597 reference, and ScaleResolution on every
+/// GameController's scale against the 358 x 597 reference, and ScaleResolution on every
 /// scene load.
 /// </summary>
 public class ScreenScaleTests : IDisposable

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 15 and 16: the ads, sound and pictures that GameController serves to the scenes.
+/// The ads, sound and pictures that GameController serves to the scenes.
 /// </summary>
 public class ServiceTests
 {

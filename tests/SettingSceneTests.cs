@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Job 13: the setting scene, reached when an interstitial closes with NextScene set.
+/// The setting scene, reached when an interstitial closes with NextScene set.
 /// </summary>
 public class SettingSceneTests
 {

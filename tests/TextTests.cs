@@ -1,7 +1,7 @@
 using Xunit;
 
 /// <summary>
-/// Job 17: the texts of each language, as the plain classes give them.
+/// The texts of each language, as the plain classes give them.
 /// </summary>
 public class TextTests
 {
